@@ -1,0 +1,7 @@
+namespace ScrollViewerUI {
+    /// <summary>
+    /// App
+    /// </summary>
+    public partial class App : System.Windows.Application {
+    }
+}
